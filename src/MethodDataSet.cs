@@ -280,34 +280,54 @@ namespace ProBIDplus {
         }
         
         /// <summary>
-        /// Only removals trigger a rebind; once the Method table is removed, InitVars sets
-        /// tableMethod to null. Additions are not tracked here, so the code paths that add tables
-        /// call InitVars themselves.
+        /// Only removals trigger a rebind: Remove, and the Refresh that Tables.Clear and Reset raise.
+        /// Once the Method table is removed, InitVars sets tableMethod to null. Additions are not
+        /// tracked here, so the code paths that add tables call InitVars themselves.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
-            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+            if (((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)
+                        || (e.Action == global::System.ComponentModel.CollectionChangeAction.Refresh))) {
                 this.InitVars();
             }
         }
         
         /// <summary>
         /// XmlSchemaProviderAttribute names this method for XML serialization. It adds the
-        /// dataset's full schema to the set and describes the element as a sequence holding one
-        /// element from the dataset's namespace. A throwaway MethodDataSet is built on every call
-        /// just to obtain that schema.
+        /// dataset's full schema to the set, unless the set holds it already, and describes the
+        /// element as a sequence holding one element from the dataset's namespace. A throwaway
+        /// MethodDataSet is built on every call just to obtain that schema.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
             MethodDataSet ds = new MethodDataSet();
             global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
             global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-            xs.Add(ds.GetSchemaSerializable());
+            AddSchemaOnce(xs, ds.GetSchemaSerializable());
             global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
             any.Namespace = ds.Namespace;
             sequence.Items.Add(any);
             type.Particle = sequence;
             return type;
+        }
+        
+        /// <summary>
+        /// Both schema providers add the dataset's schema to the caller's set. A set shared between
+        /// calls, as an exporter of several types passes it, keeps one copy: a second copy declares
+        /// the same elements again and the set fails to compile.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private static void AddSchemaOnce(global::System.Xml.Schema.XmlSchemaSet xs, global::System.Xml.Schema.XmlSchema dsSchema) {
+            global::System.IO.StringWriter dsText = new global::System.IO.StringWriter();
+            dsSchema.Write(dsText);
+            foreach (global::System.Xml.Schema.XmlSchema schema in xs.Schemas(dsSchema.TargetNamespace)) {
+                global::System.IO.StringWriter text = new global::System.IO.StringWriter();
+                schema.Write(text);
+                if ((text.ToString() == dsText.ToString())) {
+                    return;
+                }
+            }
+            xs.Add(dsSchema);
         }
         
         /// <summary>
@@ -1074,7 +1094,7 @@ namespace ProBIDplus {
                 global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
                 global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
                 MethodDataSet ds = new MethodDataSet();
-                xs.Add(ds.GetSchemaSerializable());
+                AddSchemaOnce(xs, ds.GetSchemaSerializable());
                 global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
                 any1.Namespace = "http://www.w3.org/2001/XMLSchema";
                 any1.MinOccurs = new decimal(0);

@@ -280,6 +280,14 @@ namespace ProBIDplus.Tests {
             XmlSchemaAttribute[] attributes = tableType.Attributes.Cast<XmlSchemaAttribute>().ToArray();
             Assert.Equal("http://tempuri.org/MasterDataSet1.xsd", attributes.Single(a => a.Name == "namespace").FixedValue);
             Assert.Equal("MethodDataTable", attributes.Single(a => a.Name == "tableTypeName").FixedValue);
+
+            // One set shared by both providers, as an exporter of several types passes it, holds
+            // the dataset's schema once and compiles.
+            XmlSchemaSet shared = new XmlSchemaSet();
+            MethodDataSet.GetTypedDataSetSchema(shared);
+            MethodDataSet.MethodDataTable.GetTypedTableSchema(shared);
+            shared.Compile();
+            Assert.Single(shared.Schemas("http://tempuri.org/MasterDataSet1.xsd").Cast<XmlSchema>());
         }
 
         [Theory]
@@ -315,6 +323,14 @@ namespace ProBIDplus.Tests {
 
             Assert.Null(ds.Method);
             Assert.Empty(ds.Tables);
+
+            // Clearing the tables, or Reset, removes the table as well.
+            MethodDataSet cleared = Filled();
+            cleared.Tables.Clear();
+            Assert.Null(cleared.Method);
+            MethodDataSet reset = Filled();
+            reset.Reset();
+            Assert.Null(reset.Method);
         }
 
         [Fact]
